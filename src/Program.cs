@@ -28,7 +28,7 @@ namespace Chapter02_02
             byte u1 = (byte)(u & m);
 
             // получаем строку бит
-            Console.WriteLine("Число в десятичной форме: " + (byte)u1);
+            Console.WriteLine("Число в десятичной форме: " + u1);
             // The output has no leading zeros, so 3 prints as 11.
             b = Convert.ToString(u1, 2);
             Console.WriteLine("Число в двоичной форме: " + b);
